@@ -285,11 +285,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             DrawBox(graphics, Color.Black);
             int x = Left + Width / 2;
-            int y = Top + (int)((Maximum - Value) / (Maximum - Minimum) * Height);
+            int y = Top + (int)((Maximum - Value) / (Maximum - Minimum) * (Height - 6));
             graphics.DrawLine(Pens.White, x, Top, x, Top + Height);
             using (Brush indicator = new SolidBrush(IndicatorColor != null ? IndicatorColor.Color : Color.Red))
             {
-                graphics.FillRectangle(indicator, Left, y - 3, Width, 6);
+                graphics.FillRectangle(indicator, Left, y, Width, 6);
             }
         }
 
@@ -514,7 +514,7 @@ namespace Peldevio.ApplicationFramework.Controls.TouchListBox
                     bool selected = interval.Start <= Value && Value <= interval.End;
                     BrushCF fill = selected ? SelectedBackground : i % 2 == 1 ? AlternateBackground : Background;
                     Color color = selected ? SelectedForeground : i % 2 == 1 ? AlternateForeground : Foreground;
-                    Rectangle item = new Rectangle(0, i * ItemHeight, Width, ItemHeight);
+                    Rectangle item = new Rectangle(0, i * ItemHeight - ScrollOffset, Width, ItemHeight);
                     using (Brush brush = new SolidBrush(fill.Color))
                     using (Brush text = new SolidBrush(color))
                     using (Pen separator = new Pen(SeparatorColor))
@@ -530,11 +530,21 @@ namespace Peldevio.ApplicationFramework.Controls.TouchListBox
             }
         }
 
+        /// <summary>How far the items are scrolled up, so that the selected item is in view.</summary>
+        private int ScrollOffset
+        {
+            get
+            {
+                int selected = IntervalMapper.Intervals.FindIndex(interval => interval.Start <= Value && Value <= interval.End);
+                return System.Math.Max(0, (selected + 1) * ItemHeight - Height);
+            }
+        }
+
         /// <summary>A click on an item sets Value to its interval's value.</summary>
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
-            int index = e.Y / ItemHeight;
+            int index = (e.Y + ScrollOffset) / ItemHeight;
             if (index >= 0 && index < IntervalMapper.Intervals.Count)
             {
                 Value = IntervalMapper.Intervals[index].Start ?? Value;
