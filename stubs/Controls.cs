@@ -150,7 +150,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     public class Button : Label
     {
         private double m_Value;
-        private bool m_Pressed;
 
         public event EventHandler Click;
 
@@ -172,24 +171,16 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public override void Draw(Graphics graphics)
         {
-            DrawBox(graphics, m_Pressed ? Color.DarkGray : Color.LightGray);
+            DrawBox(graphics, Color.LightGray);
             using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
             {
                 DrawText(graphics, Text, Bounds, format);
             }
         }
 
-        internal override void OnMouseDown(Point location)
-        {
-            m_Pressed = true;
-            Invalidate();
-        }
-
         /// <summary>A press and a release on the button raise Click.</summary>
         internal override void OnMouseUp(Point location)
         {
-            m_Pressed = false;
-            Invalidate();
             if (Bounds.Contains(location))
             {
                 Click?.Invoke(this, EventArgs.Empty);
