@@ -88,8 +88,8 @@ namespace Peldevio.ApplicationFramework.Controls
             }
         }
 
-        /// <summary>Fills the background and draws the border.</summary>
-        protected void DrawBox(Graphics graphics, Color fill)
+        /// <summary>Fills the background, draws the border, and the text inside it.</summary>
+        protected void DrawBox(Graphics graphics, Color fill, string text, StringAlignment alignment)
         {
             using (Brush brush = new SolidBrush(Background != null ? Background.Color : fill))
             {
@@ -98,6 +98,10 @@ namespace Peldevio.ApplicationFramework.Controls
             using (Pen pen = new Pen(BorderBrush != null ? BorderBrush.Color : Color.DimGray))
             {
                 graphics.DrawRectangle(pen, Left, Top, Width - 1, Height - 1);
+            }
+            using (StringFormat format = new StringFormat { Alignment = alignment, LineAlignment = StringAlignment.Center })
+            {
+                DrawText(graphics, text, Bounds, format);
             }
         }
 
@@ -171,11 +175,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public override void Draw(Graphics graphics)
         {
-            DrawBox(graphics, Color.LightGray);
-            using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
-            {
-                DrawText(graphics, Text, Bounds, format);
-            }
+            DrawBox(graphics, Color.LightGray, Text, StringAlignment.Center);
         }
 
         /// <summary>A press and a release on the button raise Click.</summary>
@@ -205,11 +205,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public override void Draw(Graphics graphics)
         {
-            DrawBox(graphics, Color.White);
-            using (StringFormat format = new StringFormat { Alignment = StringAlignment.Far, LineAlignment = StringAlignment.Center })
-            {
-                DrawText(graphics, Value.ToString("F" + NumberOfDecimals, CultureInfo.CurrentCulture), Bounds, format);
-            }
+            DrawBox(graphics, Color.White, Value.ToString("F" + NumberOfDecimals, CultureInfo.CurrentCulture), StringAlignment.Far);
         }
 
         /// <summary>
@@ -274,7 +270,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public override void Draw(Graphics graphics)
         {
-            DrawBox(graphics, Color.Black);
+            DrawBox(graphics, Color.Black, "", StringAlignment.Center);
             int x = Left + Width / 2;
             int y = Top + (int)((Maximum - Value) / (Maximum - Minimum) * (Height - 6));
             graphics.DrawLine(Pens.White, x, Top, x, Top + Height);
@@ -324,11 +320,7 @@ namespace Peldevio.ApplicationFramework.Controls.Symbol
 
         public override void Draw(Graphics graphics)
         {
-            DrawBox(graphics, Color.Gainsboro);
-            using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
-            {
-                DrawText(graphics, SymbolName, Bounds, format);
-            }
+            DrawBox(graphics, Color.Gainsboro, SymbolName, StringAlignment.Center);
         }
 
         internal override void OnMouseDown(Point location)
