@@ -489,15 +489,17 @@ namespace Peldevio.ApplicationFramework.Controls.TouchListBox
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            int selectedIndex = SelectedIndex;
+            int scrollOffset = ScrollOffset;
             using (Font font = new Font(FontName ?? "Tahoma", FontSize > 0 ? FontSize : 12, GraphicsUnit.Pixel))
             {
                 for (int i = 0; i < IntervalMapper.Intervals.Count; i++)
                 {
                     StringIntervalCF interval = IntervalMapper.Intervals[i];
-                    bool selected = interval.Start <= Value && Value <= interval.End;
+                    bool selected = i == selectedIndex;
                     BrushCF fill = selected ? SelectedBackground : i % 2 == 1 ? AlternateBackground : Background;
                     Color color = selected ? SelectedForeground : i % 2 == 1 ? AlternateForeground : Foreground;
-                    Rectangle item = new Rectangle(0, i * ItemHeight - ScrollOffset, Width, ItemHeight);
+                    Rectangle item = new Rectangle(0, i * ItemHeight - scrollOffset, Width, ItemHeight);
                     using (Brush brush = new SolidBrush(fill.Color))
                     using (Brush text = new SolidBrush(color))
                     using (Pen separator = new Pen(SeparatorColor))
@@ -513,14 +515,16 @@ namespace Peldevio.ApplicationFramework.Controls.TouchListBox
             }
         }
 
+        /// <summary>The item whose interval holds Value, or -1.</summary>
+        private int SelectedIndex
+        {
+            get { return IntervalMapper.Intervals.FindIndex(interval => interval.Start <= Value && Value <= interval.End); }
+        }
+
         /// <summary>How far the items are scrolled up, so that the selected item is in view.</summary>
         private int ScrollOffset
         {
-            get
-            {
-                int selected = IntervalMapper.Intervals.FindIndex(interval => interval.Start <= Value && Value <= interval.End);
-                return System.Math.Max(0, (selected + 1) * ItemHeight - Height);
-            }
+            get { return System.Math.Max(0, (SelectedIndex + 1) * ItemHeight - Height); }
         }
 
         /// <summary>A click on an item sets Value to its interval's value.</summary>

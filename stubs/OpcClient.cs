@@ -130,12 +130,16 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
     public class LightweightTag : DataItem
     {
-        private readonly string m_ItemId;
+        private readonly string m_ControllerName;
+        private readonly string m_ItemName;
 
+        /// <summary>A tag on the item "Controller.Item" that itemId names.</summary>
         public LightweightTag(string name, string itemId, int pollInterval, BEDATATYPE dataType, bool isArray, string description, object tag)
             : base(name)
         {
-            m_ItemId = itemId;
+            int dot = itemId.IndexOf('.');
+            m_ControllerName = itemId.Substring(0, dot);
+            m_ItemName = itemId.Substring(dot + 1);
             this.PollInterval = pollInterval;
         }
 
@@ -143,12 +147,12 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
         protected override string ControllerName
         {
-            get { return m_ItemId.Substring(0, m_ItemId.IndexOf('.')); }
+            get { return m_ControllerName; }
         }
 
         protected override string ItemName
         {
-            get { return m_ItemId.Substring(m_ItemId.IndexOf('.') + 1); }
+            get { return m_ItemName; }
         }
     }
 
