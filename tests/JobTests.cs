@@ -108,12 +108,8 @@ namespace Panel.Tests
                 Assert.Equal(150, speed.Value);
                 string jogged = Output(() =>
                 {
-                    foreach (PictureCF arrow in new[] { Find<PictureCF>(screen, "m_Picture2"), Find<PictureCF>(screen, "m_Picture3") })
-                    {
-                        Point center = new Point(arrow.Left + arrow.Width / 2, arrow.Top + arrow.Height / 2);
-                        Mouse(screen, "OnMouseDown", center);
-                        Mouse(screen, "OnMouseUp", center);
-                    }
+                    Press(screen, Find<PictureCF>(screen, "m_Picture2"));
+                    Press(screen, Find<PictureCF>(screen, "m_Picture3"));
                 });
                 Assert.Equal(
                     Lines(

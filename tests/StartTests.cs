@@ -35,6 +35,7 @@ namespace Panel.Tests
             }
         }
 
+        /// <summary>Not Operator.Find: Operator's UI thread would deadlock with this domain's.</summary>
         private static double Field(ScreenBase screen, string name)
         {
             return screen.DrawingPrimitives.OfType<AnalogNumeric>().Single(field => field.Name == name).Value;
