@@ -490,7 +490,7 @@ namespace Peldevio.ApplicationFramework.Controls.TouchListBox
         {
             base.OnPaint(e);
             int selectedIndex = SelectedIndex;
-            int scrollOffset = ScrollOffset;
+            int scrollOffset = ScrollOffset(selectedIndex);
             using (Font font = new Font(FontName ?? "Tahoma", FontSize > 0 ? FontSize : 12, GraphicsUnit.Pixel))
             {
                 for (int i = 0; i < IntervalMapper.Intervals.Count; i++)
@@ -522,16 +522,16 @@ namespace Peldevio.ApplicationFramework.Controls.TouchListBox
         }
 
         /// <summary>How far the items are scrolled up, so that the selected item is in view.</summary>
-        private int ScrollOffset
+        private int ScrollOffset(int selectedIndex)
         {
-            get { return System.Math.Max(0, (SelectedIndex + 1) * ItemHeight - Height); }
+            return System.Math.Max(0, (selectedIndex + 1) * ItemHeight - Height);
         }
 
         /// <summary>A click on an item sets Value to its interval's value.</summary>
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
-            int index = (e.Y + ScrollOffset) / ItemHeight;
+            int index = (e.Y + ScrollOffset(SelectedIndex)) / ItemHeight;
             if (index >= 0 && index < IntervalMapper.Intervals.Count)
             {
                 Value = IntervalMapper.Intervals[index].Start ?? Value;
