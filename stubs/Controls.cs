@@ -210,7 +210,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         /// <summary>
         /// A click on a field that is not ReadOnly opens an entry in place. Enter takes a number
-        /// up to MaxValue; an empty, non-numeric or larger entry leaves the value. Escape cancels.
+        /// up to MaxValue; an empty, non-numeric or larger entry leaves the value. Escape cancels,
+        /// and so does a press elsewhere on the screen.
         /// </summary>
         internal override void OnMouseUp(Point location)
         {
@@ -219,6 +220,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 return;
             }
             TextBox entry = new TextBox { Bounds = Bounds, Text = Value.ToString(CultureInfo.CurrentCulture) };
+            MouseEventHandler close = null;
+            close = delegate
+            {
+                Owner.MouseDown -= close;
+                Owner.Controls.Remove(entry);
+                entry.Dispose();
+            };
             entry.KeyDown += delegate(object sender, KeyEventArgs e)
             {
                 double value;
@@ -228,10 +236,10 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 }
                 if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape)
                 {
-                    Owner.Controls.Remove(entry);
-                    entry.Dispose();
+                    close(entry, null);
                 }
             };
+            Owner.MouseDown += close;
             Owner.Controls.Add(entry);
             entry.SelectAll();
             entry.Focus();

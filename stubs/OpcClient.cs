@@ -89,14 +89,20 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
         public string Name { get; }
 
-        /// <summary>The last value read. Setting it writes the drive; the value follows at the next read.</summary>
+        /// <summary>
+        /// The last value read. Setting it writes the drive, unless the rounded value lies outside
+        /// the item's 32-bit range; either way the value follows at the next read.
+        /// </summary>
         public object Value
         {
             get { return m_Value; }
             set
             {
-                double raw = (Convert.ToDouble(value, CultureInfo.CurrentCulture) - Offset) / Gain;
-                Controller.Find(ControllerName).Write(ItemName, (int)Math.Round(raw, MidpointRounding.AwayFromZero));
+                double raw = Math.Round((Convert.ToDouble(value, CultureInfo.CurrentCulture) - Offset) / Gain, MidpointRounding.AwayFromZero);
+                if (raw >= int.MinValue && raw <= int.MaxValue)
+                {
+                    Controller.Find(ControllerName).Write(ItemName, (int)raw);
+                }
                 m_Written = true;
             }
         }

@@ -30,7 +30,7 @@ namespace Panel.Tests
         }
 
         [Fact]
-        public void EntryUpToMaxValueIsTakenAndEscapeCancels()
+        public void EntryUpToMaxValueIsTakenAndEscapeOrAPressElsewhereCancels()
         {
             Run(() =>
             {
@@ -39,6 +39,11 @@ namespace Panel.Tests
                 AnalogNumeric speed = Find<AnalogNumeric>(screen, "m_AnalogNumeric1");
                 Assert.Equal(Lines("AKD_Basic.DataItem23 = 1000"), Output(() => Type(screen, speed, "1000")));
                 Assert.Equal("", Output(() => Type(screen, speed, "5", Keys.Escape)));
+                Assert.Equal("", Output(() =>
+                {
+                    Type(screen, speed, "5", Keys.D5);
+                    Press(screen, Find<AnalogNumeric>(screen, "m_AnalogNumeric"));
+                }));
                 Assert.Equal(1000, speed.Value);
                 Assert.Empty(screen.Controls.OfType<TextBox>());
             });

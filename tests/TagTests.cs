@@ -24,7 +24,7 @@ namespace Panel.Tests
         }
 
         [Fact]
-        public void FieldWriteReachesDriveRoundedAndFieldShowsTheDriveValueAfterPoll()
+        public void FieldWriteReachesDriveRoundedNotPastItsRangeAndFieldShowsTheDriveValueAfterPoll()
         {
             Run(() =>
             {
@@ -35,6 +35,9 @@ namespace Panel.Tests
                 Poll();
                 Assert.Equal(Lines("AKD_Basic.DataItem21 = 0"), Output(() => Type(screen, speed, "0.4")));
                 Assert.Equal(0.4, speed.Value);
+                Poll();
+                Assert.Equal(0, speed.Value);
+                Assert.Equal("", Output(() => Type(screen, speed, "3000000000")));
                 Poll();
                 Assert.Equal(0, speed.Value);
             });
