@@ -82,18 +82,16 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         protected override AliasInstancesCF CreateInstanceData()
         {
-            AliasInstanceCF item = this.CreateInstanceData_Default();
-            List<AliasInstanceCF> list1 = new List<AliasInstanceCF>(1);
-            list1.Add(item);
-            return new AliasInstancesCF { Instances = list1.ToArray() };
+            List<AliasInstanceCF> instances = new List<AliasInstanceCF>(1);
+            instances.Add(this.CreateInstanceData_Default());
+            return new AliasInstancesCF { Instances = instances.ToArray() };
         }
 
         private AliasInstanceCF CreateInstanceData_Default()
         {
             // The default instance carries an empty value array, which matches the empty
             // BindAliases below.
-            AliasValueCF[] valuecfArray1 = new AliasValueCF[0];
-            return new AliasInstanceCF { Name = "Default", Values = valuecfArray1 };
+            return new AliasInstanceCF { Name = "Default", Values = new AliasValueCF[0] };
         }
 
         protected override void BindAliases()
@@ -191,9 +189,9 @@ namespace Peldevio.ApplicationFramework.Generated
             // The entry field and the slider both bind two-way to the same speed tag and update on
             // every property change. Moving one therefore moves the other through the tag, not
             // through any direct link between the controls.
-            DynamicBinding item = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.UserJogSpeed"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
-            this.m_AnalogNumeric1.DataBindings.Add(item);
-            base.m_DynamicBindings.Add(item);
+            DynamicBinding binding1 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.UserJogSpeed"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric1.DataBindings.Add(binding1);
+            base.m_DynamicBindings.Add(binding1);
             DynamicBinding binding2 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.UserJogSpeed"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
             this.m_Slider1.DataBindings.Add(binding2);
             base.m_DynamicBindings.Add(binding2);
