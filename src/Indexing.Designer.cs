@@ -142,7 +142,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         private void InitializeComponent()
         {
-            var interval = new StringIntervalMapperCF();
+            var stringIntervalMapper = new StringIntervalMapperCF();
             var stringInterval = new StringIntervalCF();
             var stringInterval_2 = new StringIntervalCF();
             var stringInterval_3 = new StringIntervalCF();
@@ -214,7 +214,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_TouchListBox1.FontName = "Tahoma";
             this.m_TouchListBox1.FontSize = 20;
             this.m_TouchListBox1.Foreground = System.Drawing.Color.Black;
-            interval.DefaultValue = null;
+            stringIntervalMapper.DefaultValue = null;
             stringInterval.End = 1D;
             stringInterval.Start = 1D;
             stringInterval.Value = "Index 1";
@@ -230,12 +230,12 @@ namespace Peldevio.ApplicationFramework.Generated
             stringInterval_5.End = 5D;
             stringInterval_5.Start = 5D;
             stringInterval_5.Value = "Index 5";
-            interval.Intervals.Add(stringInterval);
-            interval.Intervals.Add(stringInterval_2);
-            interval.Intervals.Add(stringInterval_3);
-            interval.Intervals.Add(stringInterval_4);
-            interval.Intervals.Add(stringInterval_5);
-            this.m_TouchListBox1.IntervalMapper = interval;
+            stringIntervalMapper.Intervals.Add(stringInterval);
+            stringIntervalMapper.Intervals.Add(stringInterval_2);
+            stringIntervalMapper.Intervals.Add(stringInterval_3);
+            stringIntervalMapper.Intervals.Add(stringInterval_4);
+            stringIntervalMapper.Intervals.Add(stringInterval_5);
+            this.m_TouchListBox1.IntervalMapper = stringIntervalMapper;
             this.m_TouchListBox1.IsSeparatorVisible = true;
             this.m_TouchListBox1.ItemHeight = 80;
             this.m_TouchListBox1.Location = new Point(118, 124);
