@@ -204,9 +204,9 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_TouchListBox1
             // 
-            this.m_TouchListBox1.AlternateBackground = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(164)))), ((int)(((byte)(161)))), ((int)(((byte)(161))))) ,System.Drawing.Color.FromArgb(((int)(((byte)(107)))), ((int)(((byte)(107)))), ((int)(((byte)(107))))) ,FillDirection.Horizontal);
-            this.m_TouchListBox1.AlternateForeground = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(232)))), ((int)(((byte)(232)))));
-            this.m_TouchListBox1.Background = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))) ,System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(236)))), ((int)(((byte)(236))))) ,FillDirection.Horizontal);
+            this.m_TouchListBox1.AlternateBackground = new BrushCF(System.Drawing.Color.FromArgb(164, 161, 161) ,System.Drawing.Color.FromArgb(107, 107, 107) ,FillDirection.Horizontal);
+            this.m_TouchListBox1.AlternateForeground = System.Drawing.Color.FromArgb(232, 232, 232);
+            this.m_TouchListBox1.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255) ,System.Drawing.Color.FromArgb(236, 236, 236) ,FillDirection.Horizontal);
             this.m_TouchListBox1.BlinkDynamicsValue = false;
             this.m_TouchListBox1.BorderColor = System.Drawing.Color.White;
             this.m_TouchListBox1.BorderThickness = 1;
@@ -241,7 +241,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_TouchListBox1.Location = new Point(118, 124);
             this.m_TouchListBox1.Name = "m_TouchListBox1";
             this.m_TouchListBox1.ScrollBarWidth = 80;
-            this.m_TouchListBox1.SelectedBackground = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(136)))), ((int)(((byte)(255))))) ,System.Drawing.Color.Empty ,FillDirection.None);
+            this.m_TouchListBox1.SelectedBackground = new BrushCF(System.Drawing.Color.FromArgb(15, 136, 255) ,System.Drawing.Color.Empty ,FillDirection.None);
             this.m_TouchListBox1.SelectedForeground = System.Drawing.Color.White;
             this.m_TouchListBox1.SeparatorColor = System.Drawing.Color.White;
             this.m_TouchListBox1.Size = new Size(380, 344);
@@ -251,9 +251,9 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Button1
             // 
-            this.m_Button1.Background = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(135)))), ((int)(((byte)(218)))), ((int)(((byte)(119))))) ,System.Drawing.Color.Empty ,FillDirection.None);
+            this.m_Button1.Background = new BrushCF(System.Drawing.Color.FromArgb(135, 218, 119) ,System.Drawing.Color.Empty ,FillDirection.None);
             this.m_Button1.BlinkDynamicsValue = false;
-            this.m_Button1.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))) ,System.Drawing.Color.Empty ,FillDirection.None);
+            this.m_Button1.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(112, 112, 112) ,System.Drawing.Color.Empty ,FillDirection.None);
             this.m_Button1.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Button1.DelayMouseInputPeriod = 0;
             this.m_Button1.EnabledDynamicsValue = true;
@@ -294,9 +294,9 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Button3
             // 
-            this.m_Button3.Background = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(135)))), ((int)(((byte)(218)))), ((int)(((byte)(119))))) ,System.Drawing.Color.Empty ,FillDirection.None);
+            this.m_Button3.Background = new BrushCF(System.Drawing.Color.FromArgb(135, 218, 119) ,System.Drawing.Color.Empty ,FillDirection.None);
             this.m_Button3.BlinkDynamicsValue = false;
-            this.m_Button3.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))) ,System.Drawing.Color.Empty ,FillDirection.None);
+            this.m_Button3.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(112, 112, 112) ,System.Drawing.Color.Empty ,FillDirection.None);
             this.m_Button3.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Button3.DelayMouseInputPeriod = 0;
             this.m_Button3.EnabledDynamicsValue = true;
@@ -404,9 +404,9 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Button2
             // 
-            this.m_Button2.Background = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(252)))), ((int)(((byte)(182)))), ((int)(((byte)(98))))) ,System.Drawing.Color.Empty ,FillDirection.None);
+            this.m_Button2.Background = new BrushCF(System.Drawing.Color.FromArgb(252, 182, 98) ,System.Drawing.Color.Empty ,FillDirection.None);
             this.m_Button2.BlinkDynamicsValue = false;
-            this.m_Button2.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))) ,System.Drawing.Color.Empty ,FillDirection.None);
+            this.m_Button2.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(112, 112, 112) ,System.Drawing.Color.Empty ,FillDirection.None);
             this.m_Button2.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Button2.DelayMouseInputPeriod = 0;
             this.m_Button2.EnabledDynamicsValue = true;
@@ -430,10 +430,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric
             // 
-            this.m_AnalogNumeric.Background = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))) ,System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))) ,FillDirection.VerticalFromCenter);
+            this.m_AnalogNumeric.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255) ,System.Drawing.Color.FromArgb(212, 208, 200) ,FillDirection.VerticalFromCenter);
             this.m_AnalogNumeric.BitmapEffect = new BitmapEffectCF(2, 0, LightAngle.NorthWest);
             this.m_AnalogNumeric.BlinkDynamicsValue = false;
-            this.m_AnalogNumeric.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))) ,System.Drawing.Color.Empty ,FillDirection.None);
+            this.m_AnalogNumeric.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185) ,System.Drawing.Color.Empty ,FillDirection.None);
             this.m_AnalogNumeric.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric.DelayMouseInputPeriod = 0;
             this.m_AnalogNumeric.EnabledDynamicsValue = true;
@@ -466,10 +466,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AnalogNumeric2
             // 
-            this.m_AnalogNumeric2.Background = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))) ,System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))) ,FillDirection.VerticalFromCenter);
+            this.m_AnalogNumeric2.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255) ,System.Drawing.Color.FromArgb(212, 208, 200) ,FillDirection.VerticalFromCenter);
             this.m_AnalogNumeric2.BitmapEffect = new BitmapEffectCF(2, 0, LightAngle.NorthWest);
             this.m_AnalogNumeric2.BlinkDynamicsValue = false;
-            this.m_AnalogNumeric2.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))) ,System.Drawing.Color.Empty ,FillDirection.None);
+            this.m_AnalogNumeric2.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185) ,System.Drawing.Color.Empty ,FillDirection.None);
             this.m_AnalogNumeric2.BorderThickness = new ThicknessCF(1D, 1D, 1D, 1D);
             this.m_AnalogNumeric2.DelayMouseInputPeriod = 0;
             this.m_AnalogNumeric2.EnabledDynamicsValue = true;
@@ -713,31 +713,31 @@ namespace Peldevio.ApplicationFramework.Generated
             DynamicBinding dynamicBinding;
             IDataItemProxy DataItemProxy;
             DataItemProxy = DataItemProxyFactory.CreateProxy("Tags.UserMoveSelection");
-            dynamicBinding = new DynamicBinding("Value", DataItemProxy, "Value", true, (System.Windows.Forms.DataSourceUpdateMode)DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            dynamicBinding = new DynamicBinding("Value", DataItemProxy, "Value", true, DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_TouchListBox1.DataBindings.Add(dynamicBinding);
             m_DynamicBindings.Add(dynamicBinding);
             DynamicBinding dynamicBinding_1;
             IDataItemProxy DataItemProxy_1;
             DataItemProxy_1 = DataItemProxyFactory.CreateProxy("Tags.UserHomeFound");
-            dynamicBinding_1 = new DynamicBinding("Value", DataItemProxy_1, "Value", true, (System.Windows.Forms.DataSourceUpdateMode)DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            dynamicBinding_1 = new DynamicBinding("Value", DataItemProxy_1, "Value", true, DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_MultiPicture1.DataBindings.Add(dynamicBinding_1);
             m_DynamicBindings.Add(dynamicBinding_1);
             DynamicBinding dynamicBinding_2;
             IDataItemProxy DataItemProxy_2;
             DataItemProxy_2 = DataItemProxyFactory.CreateProxy("Tags.Move_Moving");
-            dynamicBinding_2 = new DynamicBinding("Value", DataItemProxy_2, "Value", true, (System.Windows.Forms.DataSourceUpdateMode)DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            dynamicBinding_2 = new DynamicBinding("Value", DataItemProxy_2, "Value", true, DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_MultiPicture2.DataBindings.Add(dynamicBinding_2);
             m_DynamicBindings.Add(dynamicBinding_2);
             DynamicBinding dynamicBinding_3;
             IDataItemProxy DataItemProxy_3;
             DataItemProxy_3 = DataItemProxyFactory.CreateProxy("Tags.PL_FB32");
-            dynamicBinding_3 = new DynamicBinding("Value", DataItemProxy_3, "Value", true, (System.Windows.Forms.DataSourceUpdateMode)DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            dynamicBinding_3 = new DynamicBinding("Value", DataItemProxy_3, "Value", true, DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_AnalogNumeric.DataBindings.Add(dynamicBinding_3);
             m_DynamicBindings.Add(dynamicBinding_3);
             DynamicBinding dynamicBinding_4;
             IDataItemProxy DataItemProxy_4;
             DataItemProxy_4 = DataItemProxyFactory.CreateProxy("Tags.VL_FB");
-            dynamicBinding_4 = new DynamicBinding("Value", DataItemProxy_4, "Value", true, (System.Windows.Forms.DataSourceUpdateMode)DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            dynamicBinding_4 = new DynamicBinding("Value", DataItemProxy_4, "Value", true, DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_AnalogNumeric2.DataBindings.Add(dynamicBinding_4);
             m_DynamicBindings.Add(dynamicBinding_4);
         }
