@@ -540,8 +540,7 @@ namespace Peldevio.ApplicationFramework.Generated
         
         private global::Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF CreateInstanceData_Default()
         {
-        	global::Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF instance = new global::Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF { Name = "Default", Values = new global::Peldevio.ApplicationFramework.Common.Alias.Entities.AliasValueCF[] { } };
-        	return instance;
+        	return new global::Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF { Name = "Default", Values = new global::Peldevio.ApplicationFramework.Common.Alias.Entities.AliasValueCF[] { } };
         }
 
 
