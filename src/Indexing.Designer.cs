@@ -612,7 +612,7 @@ namespace Peldevio.ApplicationFramework.Generated
 
         private void m_Button1_Action_Click(object sender, EventArgs e)
         {
-            //Write to AuditTrial
+            //Write to AuditTrail
             Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_Button1", "Click", "Set Tag", "Tags.UserStartMoveSelected", "");
             
 
@@ -622,7 +622,7 @@ namespace Peldevio.ApplicationFramework.Generated
 
         private void m_Button3_Action_Click(object sender, EventArgs e)
         {
-            //Write to AuditTrial
+            //Write to AuditTrail
             Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_Button3", "Click", "Set Tag", "Tags.UserStartHome", "");
             
 
@@ -632,7 +632,7 @@ namespace Peldevio.ApplicationFramework.Generated
 
         private void m_Button2_Action_Click(object sender, EventArgs e)
         {
-            //Write to AuditTrial:
+            //Write to AuditTrail:
             Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_Button2", "Click", "Set Analog", "Tags.UserHomeFound", "");
             
             //A tag will be set to a specific value:
