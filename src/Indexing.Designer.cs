@@ -710,34 +710,19 @@ namespace Peldevio.ApplicationFramework.Generated
         public override void ConnectDataBindings() 
         {
             base.ConnectDataBindings();
-            DynamicBinding dynamicBinding;
-            IDataItemProxy DataItemProxy;
-            DataItemProxy = DataItemProxyFactory.CreateProxy("Tags.UserMoveSelection");
-            dynamicBinding = new DynamicBinding("Value", DataItemProxy, "Value", true, DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            DynamicBinding dynamicBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.UserMoveSelection"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_TouchListBox1.DataBindings.Add(dynamicBinding);
             m_DynamicBindings.Add(dynamicBinding);
-            DynamicBinding dynamicBinding_1;
-            IDataItemProxy DataItemProxy_1;
-            DataItemProxy_1 = DataItemProxyFactory.CreateProxy("Tags.UserHomeFound");
-            dynamicBinding_1 = new DynamicBinding("Value", DataItemProxy_1, "Value", true, DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            DynamicBinding dynamicBinding_1 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.UserHomeFound"), "Value", true, DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_MultiPicture1.DataBindings.Add(dynamicBinding_1);
             m_DynamicBindings.Add(dynamicBinding_1);
-            DynamicBinding dynamicBinding_2;
-            IDataItemProxy DataItemProxy_2;
-            DataItemProxy_2 = DataItemProxyFactory.CreateProxy("Tags.Move_Moving");
-            dynamicBinding_2 = new DynamicBinding("Value", DataItemProxy_2, "Value", true, DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            DynamicBinding dynamicBinding_2 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.Move_Moving"), "Value", true, DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_MultiPicture2.DataBindings.Add(dynamicBinding_2);
             m_DynamicBindings.Add(dynamicBinding_2);
-            DynamicBinding dynamicBinding_3;
-            IDataItemProxy DataItemProxy_3;
-            DataItemProxy_3 = DataItemProxyFactory.CreateProxy("Tags.PL_FB32");
-            dynamicBinding_3 = new DynamicBinding("Value", DataItemProxy_3, "Value", true, DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            DynamicBinding dynamicBinding_3 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.PL_FB32"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_AnalogNumeric.DataBindings.Add(dynamicBinding_3);
             m_DynamicBindings.Add(dynamicBinding_3);
-            DynamicBinding dynamicBinding_4;
-            IDataItemProxy DataItemProxy_4;
-            DataItemProxy_4 = DataItemProxyFactory.CreateProxy("Tags.VL_FB");
-            dynamicBinding_4 = new DynamicBinding("Value", DataItemProxy_4, "Value", true, DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            DynamicBinding dynamicBinding_4 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.VL_FB"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             m_AnalogNumeric2.DataBindings.Add(dynamicBinding_4);
             m_DynamicBindings.Add(dynamicBinding_4);
         }
