@@ -125,20 +125,20 @@ namespace Peldevio.ApplicationFramework.Generated
         public override void AddDrawingPrimitives()
         {
             base.AddDrawingPrimitives();
-            base.DrawingPrimitives.Add(this.m_Picture2);
-            base.DrawingPrimitives.Add(this.m_Picture3);
-            base.DrawingPrimitives.Add(this.m_AnalogNumeric1);
-            base.DrawingPrimitives.Add(this.m_Text1);
-            base.DrawingPrimitives.Add(this.m_Slider1);
-            base.DrawingPrimitives.Add(this.m_Text2);
-            base.DrawingPrimitives.Add(this.m_Text3);
-            base.DrawingPrimitives.Add(this.m_Text);
-            base.DrawingPrimitives.Add(this.m_Text4);
-            base.DrawingPrimitives.Add(this.m_Text5);
-            base.DrawingPrimitives.Add(this.m_AnalogNumeric);
-            base.DrawingPrimitives.Add(this.m_Text6);
-            base.DrawingPrimitives.Add(this.m_AnalogNumeric2);
-            base.DrawingPrimitives.Add(this.m_Text7);
+            this.DrawingPrimitives.Add(this.m_Picture2);
+            this.DrawingPrimitives.Add(this.m_Picture3);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric1);
+            this.DrawingPrimitives.Add(this.m_Text1);
+            this.DrawingPrimitives.Add(this.m_Slider1);
+            this.DrawingPrimitives.Add(this.m_Text2);
+            this.DrawingPrimitives.Add(this.m_Text3);
+            this.DrawingPrimitives.Add(this.m_Text);
+            this.DrawingPrimitives.Add(this.m_Text4);
+            this.DrawingPrimitives.Add(this.m_Text5);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric);
+            this.DrawingPrimitives.Add(this.m_Text6);
+            this.DrawingPrimitives.Add(this.m_AnalogNumeric2);
+            this.DrawingPrimitives.Add(this.m_Text7);
             // Each EndInit closes the BeginInit from InitializeComponent. It runs after every
             // control has been added to DrawingPrimitives.
             this.m_Picture2.EndInit();
@@ -175,7 +175,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // The screen is marked cacheable, so a cached screen that is deactivated skips the
             // language update. Here this screen's own texts are set before the base class runs its
             // language handling.
-            if (!base.IsCachedDeactivated)
+            if (!this.IsCachedDeactivated)
             {
                 this.ApplyLanguageInternal();
                 base.ApplyLanguage();
@@ -191,18 +191,18 @@ namespace Peldevio.ApplicationFramework.Generated
             // through any direct link between the controls.
             DynamicBinding binding1 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.UserJogSpeed"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
             this.m_AnalogNumeric1.DataBindings.Add(binding1);
-            base.m_DynamicBindings.Add(binding1);
+            this.m_DynamicBindings.Add(binding1);
             DynamicBinding binding2 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.UserJogSpeed"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
             this.m_Slider1.DataBindings.Add(binding2);
-            base.m_DynamicBindings.Add(binding2);
+            this.m_DynamicBindings.Add(binding2);
             // These two bindings feed the read-only actual-position and actual-speed displays. The
             // operator cannot write through them.
             DynamicBinding binding3 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.PL_FB32"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
             this.m_AnalogNumeric.DataBindings.Add(binding3);
-            base.m_DynamicBindings.Add(binding3);
+            this.m_DynamicBindings.Add(binding3);
             DynamicBinding binding4 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.VL_FB"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
             this.m_AnalogNumeric2.DataBindings.Add(binding4);
-            base.m_DynamicBindings.Add(binding4);
+            this.m_DynamicBindings.Add(binding4);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -241,7 +241,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text6.BeginInit();
             this.m_AnalogNumeric2.BeginInit();
             this.m_Text7.BeginInit();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.BorderStyle = ScreenBorderStyle.StaticBorder;
             this.ControlBox = false;
             this.m_Picture2.BlinkDynamicsValue = false;
@@ -449,19 +449,19 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text7.VisibleDynamicsValue = true;
             this.m_Text7.Width = 71;
             this.FormBorderStyle = FormBorderStyle.None;
-            base.ClientSize = new Size(800, 480);
-            base.IsCacheable = true;
-            base.Location = new Point(0, 0);
-            base.ModalScreen = true;
-            base.Name = "Jog";
-            base.PopupScreen = false;
+            this.ClientSize = new Size(800, 480);
+            this.IsCacheable = true;
+            this.Location = new Point(0, 0);
+            this.ModalScreen = true;
+            this.Name = "Jog";
+            this.PopupScreen = false;
             this.ScreenID = null;
             this.ScreenTitle = "";
             this.StyleName = "";
-            base.WindowState = FormWindowState.Normal;
+            this.WindowState = FormWindowState.Normal;
             this.m_Initialized_Jog = true;
             this.AddControlsAndPrimitives();
-            base.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
 
         private void m_Picture2_Action_MouseDown(object sender, EventArgs e)
@@ -498,7 +498,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return base.AdapterService.CreateAdapter<RenderableCFAdapter>(this.m_Picture2);
+                return this.AdapterService.CreateAdapter<RenderableCFAdapter>(this.m_Picture2);
             }
         }
 
@@ -506,7 +506,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return base.AdapterService.CreateAdapter<RenderableCFAdapter>(this.m_Picture3);
+                return this.AdapterService.CreateAdapter<RenderableCFAdapter>(this.m_Picture3);
             }
         }
 
@@ -514,7 +514,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return base.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_AnalogNumeric1);
+                return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_AnalogNumeric1);
             }
         }
 
@@ -522,7 +522,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return base.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text1);
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text1);
             }
         }
 
@@ -530,7 +530,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return base.AdapterService.CreateAdapter<LinearMeterBaseCFAdapter>(this.m_Slider1);
+                return this.AdapterService.CreateAdapter<LinearMeterBaseCFAdapter>(this.m_Slider1);
             }
         }
 
@@ -538,7 +538,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return base.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text2);
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text2);
             }
         }
 
@@ -546,7 +546,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return base.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text3);
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text3);
             }
         }
 
@@ -554,7 +554,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return base.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text);
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text);
             }
         }
 
@@ -562,7 +562,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return base.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text4);
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text4);
             }
         }
 
@@ -570,7 +570,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return base.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text5);
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text5);
             }
         }
 
@@ -578,7 +578,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return base.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_AnalogNumeric);
+                return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_AnalogNumeric);
             }
         }
 
@@ -586,7 +586,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return base.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text6);
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text6);
             }
         }
 
@@ -594,7 +594,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return base.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_AnalogNumeric2);
+                return this.AdapterService.CreateAdapter<AnalogNumericCFAdapter>(this.m_AnalogNumeric2);
             }
         }
 
@@ -602,7 +602,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                return base.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text7);
+                return this.AdapterService.CreateAdapter<TextControlCFAdapter>(this.m_Text7);
             }
         }
     }
