@@ -147,7 +147,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             int left = Left + (Padding != null ? (int)Padding.Left : 0);
             int top = Top + (Padding != null ? (int)Padding.Top : 0);
-            DrawText(graphics, Text, new Rectangle(left, top, 800, 480), StringFormat.GenericDefault);
+            DrawText(graphics, Text, new Rectangle(new Point(left, top), Owner.ClientSize), StringFormat.GenericDefault);
         }
     }
 
